@@ -1,0 +1,137 @@
+// Stand-in for Microsoft.Office.Interop.Excel (Excel is a host program that can't be had here):
+// the types and members Form11 calls. What the code writes into cells, merges, widths, fonts,
+// alignment and borders is kept in a ClosedXML workbook and written to a real .xlsx on SaveAs.
+using System;
+using ClosedXML.Excel;
+
+namespace Microsoft.Office.Interop.Excel
+{
+    public enum XlHAlign { xlHAlignCenter = -4108, xlHAlignLeft = -4131 }
+    public enum XlVAlign { xlVAlignCenter = -4108 }
+    public enum XlLineStyle { xlContinuous = 1 }
+    public enum XlBorderWeight { xlThin = 2 }
+    public enum XlSaveAsAccessMode { xlNoChange = 1 }
+
+    public class Application
+    {
+        public Application() { Workbooks = new Workbooks(); }
+        public Workbooks Workbooks { get; private set; }
+        public void Quit() { }
+    }
+
+    public class Workbooks
+    {
+        public Workbook Add(object template) { return new Workbook(); }
+    }
+
+    public class Workbook
+    {
+        readonly XLWorkbook book = new XLWorkbook();
+
+        public Workbook() { ActiveSheet = new Worksheet(book.AddWorksheet("Sheet1")); }
+
+        public object ActiveSheet { get; private set; }
+
+        public void SaveAs(object Filename, object FileFormat, object Password, object WriteResPassword, object ReadOnlyRecommended, object CreateBackup,
+            XlSaveAsAccessMode AccessMode, object ConflictResolution, object AddToMru, object TextCodepage, object TextVisualLayout, object Local)
+        {
+            book.SaveAs((string)Filename);
+        }
+
+        public void Close(object SaveChanges, object Filename, object RouteWorkbook) { book.Dispose(); }
+    }
+
+    public class Worksheet
+    {
+        readonly IXLWorksheet sheet;
+
+        internal Worksheet(IXLWorksheet sheet)
+        {
+            this.sheet = sheet;
+            Cells = new Range(sheet.Range(1, 1, XLHelper.MaxRowNumber, XLHelper.MaxColumnNumber));
+            Columns = new Range(Cells.Target);
+        }
+
+        /// <summary>Cells[row, column]; Columns[column].</summary>
+        public Range Cells { get; private set; }
+        public Range Columns { get; private set; }
+
+        public Range get_Range(object Cell1, object Cell2) { return new Range(sheet.Range((string)Cell1)); }
+    }
+
+    public class Range
+    {
+        internal readonly IXLRange Target;
+
+        internal Range(IXLRange target)
+        {
+            Target = target;
+            Font = new Font(target.Style.Font);
+            Borders = new Borders(target.Style.Border);
+        }
+
+        /// <summary>A cell of this range: getting it gives the cell, setting it sets its value.</summary>
+        public dynamic this[int row, int column]
+        {
+            get { return new Range(Target.Cell(row, column).AsRange()); }
+            set { Target.Cell(row, column).Value = value is DBNull || value == null ? "" : value; }
+        }
+
+        /// <summary>The whole column of this range.</summary>
+        public dynamic this[int column]
+        {
+            get { return new Range(Target.Column(column).AsRange()); }
+        }
+
+        public Font Font { get; private set; }
+        public Borders Borders { get; private set; }
+
+        public XlHAlign HorizontalAlignment
+        {
+            set { Target.Style.Alignment.Horizontal = value == XlHAlign.xlHAlignLeft ? XLAlignmentHorizontalValues.Left : XLAlignmentHorizontalValues.Center; }
+        }
+
+        public XlVAlign VerticalAlignment
+        {
+            set { Target.Style.Alignment.Vertical = XLAlignmentVerticalValues.Center; }
+        }
+
+        public double ColumnWidth
+        {
+            set { Target.Worksheet.Column(Target.RangeAddress.FirstAddress.ColumnNumber).Width = value; }
+        }
+
+        public void Merge(object Across)
+        {
+            if (Target.RangeAddress.FirstAddress != Target.RangeAddress.LastAddress)
+            {
+                Target.Merge();
+            }
+        }
+    }
+
+    public class Font
+    {
+        readonly IXLFont font;
+        internal Font(IXLFont font) { this.font = font; }
+        public double Size { set { font.FontSize = value; } }
+        public string Name { set { font.FontName = value; } }
+    }
+
+    public class Borders
+    {
+        readonly IXLBorder border;
+        internal Borders(IXLBorder border) { this.border = border; }
+
+        public XlLineStyle LineStyle { set { Weight = XlBorderWeight.xlThin; } }
+
+        public XlBorderWeight Weight
+        {
+            set
+            {
+                border.OutsideBorder = XLBorderStyleValues.Thin;
+                border.InsideBorder = XLBorderStyleValues.Thin;
+            }
+        }
+    }
+}
