@@ -407,7 +407,7 @@ namespace TES
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new System.Drawing.Size(1160, 300);
+            this.dataGridView1.Size = new System.Drawing.Size(1160, 250);
             this.dataGridView1.TabIndex = 32;
             this.dataGridView1.CurrentCellChanged += new System.EventHandler(this.dataGridView1_CurrentCellChanged);
             // 
@@ -415,7 +415,7 @@ namespace TES
             // 
             this.label8.AutoSize = true;
             this.label8.Font = new System.Drawing.Font("微软雅黑", 9.5F);
-            this.label8.Location = new System.Drawing.Point(20, 405);
+            this.label8.Location = new System.Drawing.Point(20, 355);
             this.label8.Name = "label8";
             this.label8.TabIndex = 33;
             this.label8.Text = "订单明细";
@@ -424,7 +424,7 @@ namespace TES
             // 
             this.label2.AutoSize = true;
             this.label2.Font = new System.Drawing.Font("微软雅黑", 9.5F);
-            this.label2.Location = new System.Drawing.Point(120, 405);
+            this.label2.Location = new System.Drawing.Point(120, 355);
             this.label2.Name = "label2";
             this.label2.TabIndex = 34;
             // 
@@ -433,11 +433,11 @@ namespace TES
             this.dataGridView2.AllowUserToAddRows = false;
             this.dataGridView2.AllowUserToDeleteRows = false;
             this.dataGridView2.BackgroundColor = System.Drawing.Color.White;
-            this.dataGridView2.Location = new System.Drawing.Point(20, 425);
+            this.dataGridView2.Location = new System.Drawing.Point(20, 375);
             this.dataGridView2.Name = "dataGridView2";
             this.dataGridView2.ReadOnly = true;
             this.dataGridView2.RowHeadersVisible = false;
-            this.dataGridView2.Size = new System.Drawing.Size(1160, 240);
+            this.dataGridView2.Size = new System.Drawing.Size(1160, 210);
             this.dataGridView2.TabIndex = 35;
             // 
             // uiLabel14
@@ -490,7 +490,7 @@ namespace TES
             this.uiListBox5.ItemHeight = 20;
             this.uiListBox5.Location = new System.Drawing.Point(20, 110);
             this.uiListBox5.Name = "uiListBox5";
-            this.uiListBox5.Size = new System.Drawing.Size(540, 550);
+            this.uiListBox5.Size = new System.Drawing.Size(540, 470);
             this.uiListBox5.Style = Sunny.UI.UIStyle.Custom;
             this.uiListBox5.TabIndex = 40;
             this.uiListBox5.Visible = false;
@@ -523,7 +523,7 @@ namespace TES
             this.uiListBox6.ItemHeight = 20;
             this.uiListBox6.Location = new System.Drawing.Point(620, 110);
             this.uiListBox6.Name = "uiListBox6";
-            this.uiListBox6.Size = new System.Drawing.Size(560, 550);
+            this.uiListBox6.Size = new System.Drawing.Size(560, 470);
             this.uiListBox6.Style = Sunny.UI.UIStyle.Custom;
             this.uiListBox6.TabIndex = 43;
             this.uiListBox6.Visible = false;
@@ -542,7 +542,7 @@ namespace TES
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.FromArgb(251, 248, 232);
-            this.ClientSize = new System.Drawing.Size(1200, 680);
+            this.ClientSize = new System.Drawing.Size(1200, 600);
             this.Controls.Add(this.uiListBox1);
             this.Controls.Add(this.uiListBox2);
             this.Controls.Add(this.uiListBox3);
@@ -587,7 +587,8 @@ namespace TES
             this.Controls.Add(this.pictureBox13);
             this.Controls.Add(this.pictureBox15);
             this.Name = "Form1";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Location = new System.Drawing.Point(20, 20);
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "订单处理";
             this.Load += new System.EventHandler(this.Form1_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();

@@ -19,6 +19,8 @@ namespace TES
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
             Opacity = 0.6;
+            // The shadow is shown during the dialog's Load: once the dialog shows, it goes on top.
+            dialog.Shown += delegate { dialog.BringToFront(); };
         }
 
         /// <summary>
@@ -32,7 +34,8 @@ namespace TES
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            // Rings from light at the edge to dark next to the dialog.
+            // Rings from light at the edge to dark next to the dialog, which covers the middle.
+            e.Graphics.Clear(Color.FromArgb(100, 100, 100));
             for (int i = 0; i < shadowWidth; i++)
             {
                 int grey = 230 - i * 130 / shadowWidth;
