@@ -51,10 +51,9 @@ namespace TES
             uiDatePicker2.RectColor = Color.Black;
             uiDatePicker1.Value = monthStart;
             uiDatePicker2.Value = now;
-            // The group picker is shown only when the main form's label matches the name compared
-            // here. Otherwise uiTextBox3 stays hidden and empty, so for any label other than the
-            // first branch's name the export only shows the "need a customer group" message.
-            if (Form1.frm1.uiLabel10.Text == "华测检测认证集团股份有限公司")
+            // The group picker is shown only in the customer-group view (示例单位乙, set by Form12).
+            // Otherwise uiTextBox3 stays hidden and empty.
+            if (Form1.frm1.uiLabel10.Text == "示例单位乙")
             {
                 uiListBox4.Style = (UIStyle)8;
                 uiListBox4.RectColor = Color.Black;
@@ -259,7 +258,7 @@ namespace TES
 
         private void pictureBox46_MouseClick(object sender, MouseEventArgs e)
         {
-            if (Form1.frm1.uiLabel10.Text=="通标标准技术服务有限公司")
+            if (Form1.frm1.uiLabel10.Text=="示例单位甲")
             {
                 linkLabel1.Visible = false;
                 uiProcessBar1.Visible = true;
@@ -588,10 +587,9 @@ namespace TES
                     int done = 0;
                     // The group's customer numbers come back as one comma-joined string and are
                     // split on ','; a number that itself contains a comma would split into two.
-                    // The group name is read from the main form's uiTextBox3, not from this
-                    // dialog's box checked above, and single quotes are doubled so it stays one
-                    // SQL literal.
-                    String[] str = StringEx.Split(RunSQLBackMulti("select value from customer where customnum=2 and class='" + Form1.frm1.uiTextBox3.Text.Replace("'", "''") + "'"), ",", false);
+                    // The group name is the one picked in this dialog's box checked above, and
+                    // single quotes are doubled so it stays one SQL literal.
+                    String[] str = StringEx.Split(RunSQLBackMulti("select value from customer where customnum=2 and class='" + uiTextBox3.Text.Replace("'", "''") + "'"), ",", false);
                    
                     // The outer loop runs over customer numbers and the inner one over orders, so
                     // dt0 is grouped by customer in the order the numbers came back and keeps

@@ -79,6 +79,10 @@ namespace TES
             Text = "提示";
             Load += Form3_Load;
             KeyDown += Form3_KeyDown;
+            LocationChanged += Form3_LocationChanged;
+            MouseDown += Form3_MouseDown;
+            MouseMove += Form3_MouseMove;
+            MouseUp += Form3_MouseUp;
             ((System.ComponentModel.ISupportInitialize)pictureBox57).EndInit();
             ResumeLayout(false);
         }

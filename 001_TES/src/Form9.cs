@@ -441,10 +441,10 @@ namespace TES
                 }
                 PublicValue.pagecount = 1;
                 PublicValue.TotalPage = 1;
-                PublicValue.CurrentNum = 1;
+                PublicValue.CurrentNum = 0;
                 // Starts a new page whenever Address (print column 7) differs between neighbouring
-                // rows, or when i reaches 10. Setting i to -1 lets the loop's increment bring it
-                // back to 0. Comparison starts at rows 1 and 2, and with fewer than three rows
+                // rows, or after 10 rows on a page (i counts the page's rows less one). Setting i
+                // to -1 lets the loop's increment bring it back to 0. With one row or none
                 // TotalPage stays 1.
                 for (int i = 0; PublicValue.CurrentNum + 1 < PublicValue.PrintArray.GetLength(0); i++)
                 {
@@ -453,7 +453,7 @@ namespace TES
                         PublicValue.TotalPage += 1;
                         i = -1;
                     }
-                    if (i >= 10)
+                    if (i >= 9)
                     {
 
 
