@@ -2,6 +2,7 @@
 // the types and members Form11 calls. What the code writes into cells, merges, widths, fonts,
 // alignment and borders is kept in a ClosedXML workbook and written to a real .xlsx on SaveAs.
 using System;
+using System.Linq;
 using ClosedXML.Excel;
 
 namespace Microsoft.Office.Interop.Excel
@@ -56,18 +57,24 @@ namespace Microsoft.Office.Interop.Excel
         public Range Cells { get; private set; }
         public Range Columns { get; private set; }
 
-        public Range get_Range(object Cell1, object Cell2) { return new Range(sheet.Range((string)Cell1)); }
+        /// <summary>"A1:K1", or whole columns such as "A:K", styled as columns.</summary>
+        public Range get_Range(object Cell1, object Cell2)
+        {
+            string address = (string)Cell1;
+            return new Range(sheet.Range(address), address.Any(char.IsDigit) ? null : sheet.Columns(address).Style);
+        }
     }
 
     public class Range
     {
         internal readonly IXLRange Target;
 
-        internal Range(IXLRange target)
+        readonly IXLStyle style;
+
+        internal Range(IXLRange target, IXLStyle style = null)
         {
             Target = target;
-            Font = new Font(target.Style.Font);
-            Borders = new Borders(target.Style.Border);
+            this.style = style ?? target.Style;
         }
 
         /// <summary>A cell of this range: getting it gives the cell, setting it sets its value.</summary>
@@ -80,20 +87,20 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>The whole column of this range.</summary>
         public dynamic this[int column]
         {
-            get { return new Range(Target.Column(column).AsRange()); }
+            get { return new Range(Target.Column(column).AsRange(), Target.Worksheet.Column(column).Style); }
         }
 
-        public Font Font { get; private set; }
-        public Borders Borders { get; private set; }
+        public Font Font { get { return new Font(style.Font); } }
+        public Borders Borders { get { return new Borders(style.Border); } }
 
         public XlHAlign HorizontalAlignment
         {
-            set { Target.Style.Alignment.Horizontal = value == XlHAlign.xlHAlignLeft ? XLAlignmentHorizontalValues.Left : XLAlignmentHorizontalValues.Center; }
+            set { style.Alignment.Horizontal = value == XlHAlign.xlHAlignLeft ? XLAlignmentHorizontalValues.Left : XLAlignmentHorizontalValues.Center; }
         }
 
         public XlVAlign VerticalAlignment
         {
-            set { Target.Style.Alignment.Vertical = XLAlignmentVerticalValues.Center; }
+            set { style.Alignment.Vertical = XLAlignmentVerticalValues.Center; }
         }
 
         public double ColumnWidth
