@@ -54,7 +54,20 @@ namespace TES.Tests
         public static void Call(object form, string handler, object args = null)
         {
             MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            m.Invoke(form, new[] { null, args ?? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            try
+            {
+                m.Invoke(form, new[] { null, args ?? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Raises a control event the way Windows Forms does (OnMouseDown, OnKeyDown, …).</summary>
+        public static void Raise(object control, string on, EventArgs args)
+        {
+            control.GetType().GetMethod(on, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args });
         }
 
         public static T Field<T>(object form, string name)

@@ -1,0 +1,38 @@
+extern alias tes;
+using System.Data;
+using SqlParameter = tes::System.Data.SqlClient.SqlParameter;
+using System.Reflection;
+using Xunit;
+
+namespace TES.Tests
+{
+    public class DatabaseTests
+    {
+        [Fact]
+        public void ScalarsReadersAndAdaptersAnswerAsSqlClient()
+        {
+            App.Start("管理员", "insert into jbrtab values ('K1','示例一',null),('K2','示例二','x')");
+            Assert.Equal("示例一", App.One("select mc from jbrtab where bx#='K1'"));
+            Assert.Equal("", App.One("select jsr from TES.dbo.jbrtab where bx#='K1'"));
+            Assert.Null(App.One("select mc from jbrtab where bx#='K9'"));
+            Assert.Equal("K1,示例一,,K2,示例二,x", App.Multi("select * from jbrtab order by bx#"));
+            Assert.Equal("x", new Form8().RunSQLBackMulti("select jsr from jbrtab order by bx#"));
+            Assert.Equal("", App.Multi("select mc from jbrtab where bx#='K9'"));
+            DataTable table = Form1.Query("select bx#, mc from jbrtab where bx#=@bx", new SqlParameter("@bx", "K2"));
+            Assert.Equal("示例二", table.Rows[0]["mc"]);
+        }
+
+        [Fact]
+        public void ParametersTakeTheTypeOfTheirColumn()
+        {
+            App.Start();
+            Form9 form = new Form9("");
+            MethodInfo run = typeof(Form9).GetMethod("RunSQLvoid", BindingFlags.Instance | BindingFlags.NonPublic);
+            run.Invoke(form, new object[] { "insert into tes.dbo.jsptab (sx#, tm, jj) values (@sx, @tm, @jj)",
+                new[] { new SqlParameter("@sx", "P1"), new SqlParameter("@tm", "100001"), new SqlParameter("@jj", "2.5") } });
+            run.Invoke(form, new object[] { "update jsptab set jj=@jj where sx#=@sx", new[] { new SqlParameter("@jj", 3.25m), new SqlParameter("@sx", "P1") } });
+            Assert.Equal("3.25", App.One("select jj from jsptab where tm='100001'"));
+            Assert.Equal("P1", App.One("select sx# from jsptab where jj=3.25"));
+        }
+    }
+}
