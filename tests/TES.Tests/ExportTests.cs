@@ -63,7 +63,7 @@ namespace TES.Tests
             Assert.Contains("华测对账单", PublicValue.ExcelFile);
             IXLWorksheet sheet = Sheet();
             Assert.Equal(new[] { "1", "100001", "矿泉水", "瓶", "3", "2.5", "7.5", "1001", "PO:A-0" }, Enumerable.Range(1, 9).Select(c => sheet.Cell(4, c).GetString()));
-            Assert.Equal(DateTime.Today.AddDays(-1).ToString("yyyy年MM月dd日"), sheet.Cell(4, 10).GetString());
+            Assert.Equal(DateTime.Today.AddDays(-1), sheet.Cell(4, 10).GetDateTime());
             Assert.Equal("一", sheet.Cell(4, 11).GetString());
             Assert.Equal("7.5", sheet.Cell(5, 7).GetString());
             Assert.True(sheet.Cell(6, 1).IsEmpty());
