@@ -61,7 +61,14 @@ namespace Microsoft.Office.Interop.Excel
         public Range get_Range(object Cell1, object Cell2)
         {
             string address = (string)Cell1;
-            return new Range(sheet.Range(address), address.Any(char.IsDigit) ? null : sheet.Columns(address).Style);
+            if (!address.Any(char.IsDigit))
+            {
+                return new Range(sheet.Range(address), sheet.Columns(address).Style);
+            }
+            // As Excel, a range such as "H4:H3" is the same as "H3:H4".
+            IXLRangeAddress a = sheet.Range(address).RangeAddress;
+            int r1 = a.FirstAddress.RowNumber, r2 = a.LastAddress.RowNumber, c1 = a.FirstAddress.ColumnNumber, c2 = a.LastAddress.ColumnNumber;
+            return new Range(sheet.Range(Math.Min(r1, r2), Math.Min(c1, c2), Math.Max(r1, r2), Math.Max(c1, c2)));
         }
     }
 

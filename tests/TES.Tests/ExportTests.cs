@@ -25,7 +25,7 @@ namespace TES.Tests
         {
             Form1 main = App.Start("管理员",
                 "insert into SGSPO (PONum,PODate,POApply,Total,POFlow,Com) values ('PO1'," + App.Day(1) + ",'王五',30,2,'示例公司一')",
-                "insert into SGSPOEX (PONum,PODate,POApply,Total,POFlow,Com) values ('PO2'," + App.Day(2) + ",'赵六',7,0,'示例公司二')",
+                "insert into SGSPOEX (PONum,PODate,POApply,Total,POFlow,Com) values ('PO2'," + App.Day(2) + ",'赵六',7,0,'示例公司二'),('PO3'," + App.Day(0) + ",'赵六',5,0,'示例公司二')",
                 "insert into PELSARAList (SN,PONum,HYCode,Ver,SGSName,Number,Unit,TaxPrice,TaxTotalPrice) values (1,'PO1','100001',2,'矿泉水',4,'瓶|1',2.5,10),(2,'PO1','0',2,'打印纸',2,'包|3',10,20)",
                 "insert into PELSARAListEX (SN,PONum,HYCode,Ver,SGSName,Number,Unit,TaxPrice,TaxTotalPrice) values (1,'PO2','100009',0,'其他',1,'个|1',7,7)",
                 "insert into PELSARAInitial values ('PO1',2,2,3,9,27)");
@@ -37,7 +37,7 @@ namespace TES.Tests
             Assert.Equal(new[] { "矿泉水", "打印纸", "", "其他" }, new[] { 4, 5, 6, 7 }.Select(r => sheet.Cell(r, 3).GetString()));
             Assert.Equal("", sheet.Cell(5, 2).GetString());
             Assert.Equal(new[] { "3", "9", "27" }, new[] { 5, 6, 7 }.Select(c => sheet.Cell(5, c).GetString()));
-            Assert.Equal(new[] { "30", "7" }, new[] { 6, 8 }.Select(r => sheet.Cell(r, 7).GetString().Replace(".00", "")));
+            Assert.Equal(new[] { "30", "7", "5" }, new[] { 6, 8, 9 }.Select(r => sheet.Cell(r, 7).GetString().Replace(".00", "")));
             Assert.Equal("PO1-2", sheet.Cell(4, 8).GetString());
             Assert.Equal("PO2", sheet.Cell(7, 8).GetString());
             Assert.True(sheet.Cell(5, 8).IsMerged());
