@@ -8,8 +8,10 @@ port=$(ini Server | cut -d, -f2); user=$(ini User); pw=$(ini Pw); db=$(ini Datab
 bin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 data=$PWD/.pgdata
 as_pg() { runuser -u postgres -- "$@"; }
+mkdir -p "$data" && chown postgres "$data"
+# Where the postgres user can't reach the checkout (a private home folder), the cluster lives in /var/tmp.
+as_pg test -w "$data" || { data=/var/tmp/tes-pgdata; mkdir -p "$data" && chown postgres "$data"; }
 if [ ! -f "$data/PG_VERSION" ]; then
-  mkdir -p "$data" && chown postgres "$data"
   as_pg "$bin/initdb" -D "$data" -A scram-sha-256 --auth-local=trust -U postgres -E UTF8 >/dev/null
 fi
 if ! as_pg "$bin/pg_ctl" -D "$data" status >/dev/null 2>&1; then
