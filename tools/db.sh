@@ -7,7 +7,7 @@ ini() { sed -n "s/^$1=//p" 001_TES/TES.ini | tr -d '\r'; }
 port=$(ini Server | cut -d, -f2); user=$(ini User); pw=$(ini Pw); db=$(ini Database)
 bin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 data=$PWD/.pgdata
-as_pg() { runuser -u postgres -- "$@"; }
+as_pg() { (cd / && runuser -u postgres -- "$@"); }
 mkdir -p "$data" && chown postgres "$data"
 # Where the postgres user can't reach the checkout (a private home folder), the cluster lives in /var/tmp.
 as_pg test -w "$data" || { data=/var/tmp/tes-pgdata; mkdir -p "$data" && chown postgres "$data"; }
