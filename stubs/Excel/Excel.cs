@@ -50,7 +50,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             this.sheet = sheet;
             Cells = new Range(sheet.Range(1, 1, XLHelper.MaxRowNumber, XLHelper.MaxColumnNumber));
-            Columns = new Range(Cells.Target);
+            Columns = Cells;
         }
 
         /// <summary>Cells[row, column]; Columns[column].</summary>
