@@ -279,10 +279,10 @@ namespace TES
                     RunSQLvoid("update " + PublicValue.Database + ".dbo.SGSPOEX set SaleNo=@SaleNo where PONum=@PONum and POFlow=@POFlow", new SqlParameter("@SaleNo", PublicValue.SaleNo), new SqlParameter("@PONum", PONum), new SqlParameter("@POFlow", Ver));
                     RunSQLvoid("update " + PublicValue.Database + ".dbo.SGSPOEX set Processed=3 where PONum=@PONum and POFlow=@POFlow", new SqlParameter("@PONum", PONum), new SqlParameter("@POFlow", Ver));
                     // SaleNo must be numeric. The stored counter moves forward only after the
-                    // document and the PO rows are written.
+                    // document and the PO rows are written; the message names the document written.
+                    Form9 ff = new Form9("转单成功!单号" + PublicValue.SaleNo + "已签名,是否打印?");
                     PublicValue.SaleNo = (Convert.ToInt32(PublicValue.SaleNo) + 1).ToString();
                     RunSQLvoid("update " + PublicValue.Database + ".dbo.POCode set XSD=@XSD", new SqlParameter("@XSD", PublicValue.SaleNo));
-                    Form9 ff = new Form9("转单成功!单号" + PublicValue.SaleNo + "已签名,是否打印?");
                     ff.Show();
                 }
                 else
@@ -323,7 +323,7 @@ namespace TES
                 Skin9.Hide();
 
             }
-            if (((Control)this.uiLabel1).Text.Contains("再次打印"))
+            if (((Control)this.uiLabel1).Text.Contains("再次打印") || ((Control)this.uiLabel1).Text.Contains("是否打印"))
             {
                 Hide();
                 Skin9.Hide();

@@ -26,6 +26,22 @@ namespace TES.Tests
             return dialog;
         }
 
+        /// <summary>Runs what opens the print preview, closes the preview once it has printed, and gives its page count.</summary>
+        static int Preview(Action open)
+        {
+            int pages = 0;
+            Form1.frm1.printDocument1.PrintPage += delegate { pages++; };
+            Timer close = new Timer { Interval = 1000 };
+            close.Tick += delegate
+            {
+                if (pages > 0) foreach (PrintPreviewDialog preview in Application.OpenForms.OfType<PrintPreviewDialog>().ToList()) preview.Close();
+            };
+            close.Start();
+            open();
+            close.Stop();
+            return pages;
+        }
+
         static string[] Shown9() { return Application.OpenForms.OfType<Form9>().Where(f => f.Visible).Select(f => f.uiLabel1.Text).ToArray(); }
 
         [Fact]
@@ -38,7 +54,12 @@ namespace TES.Tests
             Assert.Equal("1001,3", App.Multi("select SaleNo, Processed from SGSPO"));
             Assert.Equal("1002", App.One("select XSD from POCode"));
             Assert.Equal(new object[] { "销售已转单", "1001" }, new[] { main.dataGridView1.Rows[0].Cells[10].Value, main.dataGridView1.Rows[0].Cells[6].Value });
-            Assert.Contains("转单成功!单号1002已签名,是否打印?", Shown9());
+            Form9 question = Application.OpenForms.OfType<Form9>().Single(f => f.Visible && f.uiLabel1.Text.StartsWith("转单成功"));
+            Assert.Equal("转单成功!单号1001已签名,是否打印?", question.uiLabel1.Text);
+            Assert.Equal(1, Preview(() => App.Call(question, "pictureBox1_Click", EventArgs.Empty)));
+            Assert.Equal("1001", PublicValue.SaleNo);
+            Assert.Equal(new[] { "打印纸", "矿泉水" }, new[] { PublicValue.PrintArray[0, 2], PublicValue.PrintArray[1, 2] }.OrderBy(n => n));
+            Assert.Empty(Shown9());
         }
 
         [Fact]
@@ -84,17 +105,8 @@ namespace TES.Tests
         {
             string[] lines = Enumerable.Range(1, 12).Select(i => "(" + i + ",'A',0,'1000" + (10 + i) + "','品" + i + "',1,2,'个|1','上海')")
                 .Concat(new[] { "(13,'A',0,'100001','矿泉水',3,2.5,'瓶|2-自提','北京')", "(14,'A',0,'100001','矿泉水',5,2.5,'瓶|2-自提','北京')" }).ToArray();
-            Form1 main = StartWithOrder(lines);
-            int pages = 0;
-            main.printDocument1.PrintPage += delegate { pages++; };
-            Timer close = new Timer { Interval = 1000 };
-            close.Tick += delegate
-            {
-                if (pages > 0) foreach (PrintPreviewDialog preview in Application.OpenForms.OfType<PrintPreviewDialog>().ToList()) preview.Close();
-            };
-            close.Start();
-            Confirm("是否再次打印送货单");
-            close.Stop();
+            StartWithOrder(lines);
+            int pages = Preview(() => Confirm("是否再次打印送货单"));
             Assert.Equal(13, PublicValue.PrintArray.GetLength(0));
             Assert.Equal(new[] { "8", "瓶", "北京", "部分直送自提" }, new[] { 3, 4, 7, 8 }.Select(i => PublicValue.PrintArray[12, i]));
             Assert.Equal(3, PublicValue.TotalPage);
