@@ -472,6 +472,7 @@ namespace TES
             this.pictureBox12.TabIndex = 38;
             this.pictureBox12.TabStop = false;
             this.pictureBox12.Visible = false;
+            this.pictureBox12.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox12_MouseClick);
             // 
             // uiListBox4
             // 
@@ -483,6 +484,7 @@ namespace TES
             this.uiListBox4.Style = Sunny.UI.UIStyle.Custom;
             this.uiListBox4.TabIndex = 39;
             this.uiListBox4.Visible = false;
+            this.uiListBox4.ItemClick += new System.EventHandler(this.uiListBox4_ItemClick);
             // 
             // uiListBox5
             // 
@@ -505,6 +507,7 @@ namespace TES
             this.pictureBox13.TabIndex = 41;
             this.pictureBox13.TabStop = false;
             this.pictureBox13.Visible = false;
+            this.pictureBox13.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox13_MouseClick);
             // 
             // pictureBox15
             // 
@@ -516,6 +519,7 @@ namespace TES
             this.pictureBox15.TabIndex = 42;
             this.pictureBox15.TabStop = false;
             this.pictureBox15.Visible = false;
+            this.pictureBox15.MouseClick += new System.Windows.Forms.MouseEventHandler(this.pictureBox15_MouseClick);
             // 
             // uiListBox6
             // 

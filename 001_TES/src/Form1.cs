@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace TES
@@ -22,6 +24,9 @@ namespace TES
             toolTip1.SetToolTip(pictureBox4, "导出对账单");
             toolTip1.SetToolTip(pictureBox5, "切换单位");
             toolTip1.SetToolTip(pictureBox6, "更新");
+            toolTip1.SetToolTip(pictureBox12, "选择客户组");
+            toolTip1.SetToolTip(pictureBox13, "加入客户组");
+            toolTip1.SetToolTip(pictureBox15, "移出客户组");
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -29,7 +34,7 @@ namespace TES
             uiLabel10.Text = "示例单位甲";
             uiScrollingText1.Text = PublicValue.truename + "(" + PublicValue.function + ")  版本 " + PublicValue.ver;
             //客户组和客户，供导出和切换单位使用
-            PublicValue.classdt = Query("select class, value from customer where customnum=2 order by class");
+            LoadClasses();
             PublicValue.khdt = Query("select bx#, mc, jsr from jbrtab order by bx#");
             LoadOrders();
             timer1.Interval = Convert.ToInt32(PublicValue.refresh) * 60 * 1000;
@@ -92,6 +97,96 @@ namespace TES
         private void timer1_Tick(object sender, EventArgs e)
         {
             LoadOrders();
+        }
+
+        private void LoadClasses()
+        {
+            PublicValue.classdt = Query("select class, value from customer where customnum=2 order by class");
+        }
+
+        /// <summary>
+        /// 客户组视图：显示客户组 name，uiListBox5 是组内客户（customer.value 中的 bx#），
+        /// uiListBox6 是其余客户，同 Form12 对第一个组的做法
+        /// </summary>
+        private void ShowClass(string name)
+        {
+            uiTextBox3.Text = name;
+            PublicValue.ClassName = name;
+            string[] classvalue = new string[0];
+            foreach (DataRow dr in PublicValue.classdt.Rows)
+            {
+                if (dr["class"].ToString() == name)
+                {
+                    classvalue = Sunny.UI.StringEx.Split(dr["value"].ToString(), ",", false);
+                }
+            }
+            uiListBox5.Items.Clear();
+            uiListBox6.Items.Clear();
+            foreach (DataRow dr in PublicValue.khdt.Rows)
+            {
+                string item = dr["bx#"].ToString() + " " + dr["mc"].ToString();
+                if (Array.IndexOf(classvalue, dr["bx#"].ToString()) >= 0)
+                {
+                    uiListBox5.Items.Add(item);
+                }
+                else
+                {
+                    uiListBox6.Items.Add(item);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 保存客户组：customer.value 为 uiListBox5 各项的 bx#，以 ',' 连接，然后重读客户组
+        /// </summary>
+        private void SaveClass(IEnumerable<object> items)
+        {
+            string value = string.Join(",", items.Select(i => i.ToString().Split(' ')[0]));
+            using (SqlConnection conn = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database))
+            {
+                conn.Open();
+                SqlCommand cmd = new SqlCommand("update customer set value=@value where customnum=2 and class=@class", conn);
+                cmd.Parameters.AddWithValue("@value", value);
+                cmd.Parameters.AddWithValue("@class", PublicValue.ClassName);
+                cmd.ExecuteNonQuery();
+            }
+            LoadClasses();
+            ShowClass(PublicValue.ClassName);
+        }
+
+        /// <summary>
+        /// pictureBox12.BackColor 兼作列表状态：White 收起，Black 展开，同 Form11
+        /// </summary>
+        private void pictureBox12_MouseClick(object sender, MouseEventArgs e)
+        {
+            bool open = pictureBox12.BackColor == Color.White;
+            pictureBox12.BackColor = open ? Color.Black : Color.White;
+            pictureBox12.Image = open ? Properties.Resources.furl : Properties.Resources.furl1;
+            uiListBox4.Visible = open;
+        }
+
+        private void uiListBox4_ItemClick(object sender, EventArgs e)
+        {
+            pictureBox12.BackColor = Color.White;
+            pictureBox12.Image = Properties.Resources.extend1;
+            uiListBox4.Visible = false;
+            ShowClass(uiListBox4.SelectedItem.ToString());
+        }
+
+        private void pictureBox13_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (uiListBox6.SelectedItem != null)
+            {
+                SaveClass(uiListBox5.Items.Cast<object>().Concat(new[] { uiListBox6.SelectedItem }));
+            }
+        }
+
+        private void pictureBox15_MouseClick(object sender, MouseEventArgs e)
+        {
+            if (uiListBox5.SelectedItem != null)
+            {
+                SaveClass(uiListBox5.Items.Cast<object>().Where(i => i != uiListBox5.SelectedItem));
+            }
         }
 
         private void pictureBox1_Click(object sender, EventArgs e)

@@ -55,6 +55,32 @@ namespace TES.Tests
             Assert.True(main.timer2.Enabled);
         }
 
+        [Fact]
+        public void GroupViewPicksAGroupAndSavesCustomersMovedInAndOut()
+        {
+            Form1 main = App.Start("管理员", "insert into customer values (2,'华东组','K1,K3'),(2,'华南组','K2')", "insert into jbrtab values ('K1','一',''),('K2','二',''),('K3','三','')");
+            Switch(main, "示例单位乙");
+            App.Raise(main.pictureBox12, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.True(main.uiListBox4.Visible);
+            App.Raise(main.uiListBox4, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 10, main.uiListBox4.ItemHeight + 5, 0));
+            Assert.False(main.uiListBox4.Visible);
+            Assert.Equal(new[] { "华南组", "华南组" }, new[] { main.uiTextBox3.Text, PublicValue.ClassName });
+            Assert.Equal(new[] { "K2 二" }, main.uiListBox5.Items.Cast<string>());
+            Assert.Equal(new[] { "K1 一", "K3 三" }, main.uiListBox6.Items.Cast<string>());
+            App.Raise(main.pictureBox13, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            App.Raise(main.pictureBox15, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal("K2", App.One("select value from customer where class='华南组'"));
+            main.uiListBox6.SelectedIndex = 1;
+            App.Raise(main.pictureBox13, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(new[] { "K2 二", "K3 三" }, main.uiListBox5.Items.Cast<string>());
+            Assert.Equal("K2,K3", App.One("select value from customer where class='华南组'"));
+            main.uiListBox5.SelectedIndex = 0;
+            App.Raise(main.pictureBox15, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal(new[] { "K1 一", "K2 二" }, main.uiListBox6.Items.Cast<string>());
+            Assert.Equal("K1,K3,K3", App.Multi("select value from customer order by class"));
+            Assert.Equal("K3", PublicValue.classdt.Rows[1]["value"]);
+        }
+
         internal static void Switch(Form1 main, string company)
         {
             Form12 dialog = new Form12(main.Location, main.Size);
