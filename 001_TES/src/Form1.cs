@@ -42,7 +42,7 @@ namespace TES
         }
 
         /// <summary>
-        /// 执行带参数的查询，返回结果表
+        /// 执行带参数的 SQL，返回结果表（update 等不返回行的语句得到空表）
         /// </summary>
         public static DataTable Query(string SqlCommand, params SqlParameter[] parameters)
         {
@@ -141,15 +141,8 @@ namespace TES
         /// </summary>
         private void SaveClass(IEnumerable<object> items)
         {
-            string value = string.Join(",", items.Select(i => i.ToString().Split(' ')[0]));
-            using (SqlConnection conn = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database))
-            {
-                conn.Open();
-                SqlCommand cmd = new SqlCommand("update customer set value=@value where customnum=2 and class=@class", conn);
-                cmd.Parameters.AddWithValue("@value", value);
-                cmd.Parameters.AddWithValue("@class", PublicValue.ClassName);
-                cmd.ExecuteNonQuery();
-            }
+            Query("update customer set value=@value where customnum=2 and class=@class",
+                new SqlParameter("@value", string.Join(",", items.Select(i => i.ToString().Split(' ')[0]))), new SqlParameter("@class", PublicValue.ClassName));
             LoadClasses();
             ShowClass(PublicValue.ClassName);
         }
