@@ -316,7 +316,8 @@ namespace TES
                             else
                             {
 
-                                // A missing price comes back as null and is sent as DBNull below.
+                                // A NULL price comes back as "" (and no row as null); either is sent as
+                                // DBNull below, since "" does not fit the numeric column.
                                 string ja = RunSQLBackOne("select jj from jsptab where tm=@tm", new SqlParameter("@tm", upc));
                                 string ls = RunSQLBackOne("select lsj from jsptab where tm=@tm", new SqlParameter("@tm", upc));
 
@@ -329,8 +330,8 @@ namespace TES
                                     new SqlParameter("@dd", uiTextBox2.Text),
                                     new SqlParameter("@dsp", Prod),
                                     new SqlParameter("@dsl", n),
-                                    new SqlParameter("@jj", (object)ja ?? DBNull.Value),
-                                    new SqlParameter("@lsj", (object)ls ?? DBNull.Value),
+                                    new SqlParameter("@jj", string.IsNullOrEmpty(ja) ? DBNull.Value : (object)ja),
+                                    new SqlParameter("@lsj", string.IsNullOrEmpty(ls) ? DBNull.Value : (object)ls),
                                     new SqlParameter("@bz", "PO:" + PO + "-" + POflow));
                             }
                         }

@@ -232,11 +232,12 @@ namespace TES
                             if (cj == null)
                             {
                                 // This positional INSERT has no column list, so the 15 values must
-                                // match the column order of t_xsds.
+                                // match the column order of t_xsds. A NULL price reads as "" and goes
+                                // back as NULL.
                                 RunSQLvoid("INSERT INTO " + PublicValue.Database + ".dbo.t_xsds VALUES " + "(@sx,@s,@xg,@sl,@buyprice,@lsj,@jj,' ',@p,0,@code,1,Null,0,0 )",
                                     new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode), new SqlParameter("@xg", xg),
-                                    new SqlParameter("@sl", slacount), new SqlParameter("@buyprice", buyprice), new SqlParameter("@lsj", lsj),
-                                    new SqlParameter("@jj", jj), new SqlParameter("@p", p), new SqlParameter("@code", code));
+                                    new SqlParameter("@sl", slacount), new SqlParameter("@buyprice", buyprice), new SqlParameter("@lsj", string.IsNullOrEmpty(lsj) ? DBNull.Value : (object)lsj),
+                                    new SqlParameter("@jj", string.IsNullOrEmpty(jj) ? DBNull.Value : (object)jj), new SqlParameter("@p", p), new SqlParameter("@code", code));
                                 // p numbers only the lines that were inserted, starting at 1.
                                 p++;
                             }

@@ -13,7 +13,7 @@ namespace TES.Tests
             {
                 "insert into SGSPO (PONum,PODate,POApply,POFlow,Com,Custom) values ('A'," + App.Day(1) + ",'王五',0,'甲公司','客户甲')",
                 "insert into jbrtab values ('K1','甲公司','')", "insert into POCode values (1001)",
-                "insert into jsptab values ('P1','100001',2,3,'500ml','矿泉水','瓶'),('P2','100002',5,8,'A4','打印纸','包')",
+                "insert into jsptab values ('P1','100001',2,3,'500ml','矿泉水','瓶'),('P2','100002',5,8,'A4','打印纸','包'),('P3','100003',null,null,'','其他','个')",
                 "insert into jygtab values ('12',1,'张三')", "insert into jdhtab values ('D1',0,'12'),('D2',1,'12')",
             }.Concat(lines.Select(l => "insert into SGSLIST (SN,PONum,Ver,HYCode,SGSName,Number,TaxPrice,Unit,Address) values " + l)).ToArray());
         }
@@ -47,9 +47,10 @@ namespace TES.Tests
         [Fact]
         public void TransferWritesASignedSalesDocument()
         {
-            Form1 main = StartWithOrder("(1,'A',0,'100001','矿泉水',3,2.5,'瓶|1','甲')", "(2,'A',0,'100002','打印纸',2,10,'包|1','甲')");
+            Form1 main = StartWithOrder("(1,'A',0,'100001','矿泉水',3,2.5,'瓶|1','甲')", "(2,'A',0,'100002','打印纸',2,10,'包|1','甲')", "(3,'A',0,'100003','其他',1,4,'个|1','甲')");
             Confirm("是否再次转单");
-            Assert.Equal("1001,P1,3.00,2.50,1,100001,1001,P2,2.00,10.00,2,100002", App.Multi("select sx_, s#, sl, cj, x#, code from t_xsds order by x#"));
+            Assert.Equal("1001,P1,3.00,2.50,1,100001,1001,P2,2.00,10.00,2,100002,1001,P3,1.00,4.00,3,100003", App.Multi("select sx_, s#, sl, cj, x#, code from t_xsds order by x#"));
+            Assert.Equal(",", App.Multi("select jj, lsj from t_xsds where s#='P3'"));
             Assert.Equal("K1,12,12,PO:A-0", App.Multi("select kh, zdr, shr, bz from t_xsd where xs#=1001"));
             Assert.Equal("1001,3", App.Multi("select SaleNo, Processed from SGSPO"));
             Assert.Equal("1002", App.One("select XSD from POCode"));
@@ -58,7 +59,7 @@ namespace TES.Tests
             Assert.Equal("转单成功!单号1001已签名,是否打印?", question.uiLabel1.Text);
             Assert.Equal(1, Preview(() => App.Call(question, "pictureBox1_Click", EventArgs.Empty)));
             Assert.Equal("1001", PublicValue.SaleNo);
-            Assert.Equal(new[] { "打印纸", "矿泉水" }, new[] { PublicValue.PrintArray[0, 2], PublicValue.PrintArray[1, 2] }.OrderBy(n => n));
+            Assert.Equal(new[] { "其他", "打印纸", "矿泉水" }, new[] { 0, 1, 2 }.Select(i => PublicValue.PrintArray[i, 2]).OrderBy(n => n));
             Assert.Empty(Shown9());
         }
 
@@ -85,7 +86,7 @@ namespace TES.Tests
         [Fact]
         public void ImportAddsTheLinesToThePickedPurchaseDocument()
         {
-            Form1 main = StartWithOrder("(1,'A',0,'100001','矿泉水',3,2.5,'瓶|1','甲')", "(2,'A',0,'100002','打印纸',2,10,'包|1','甲')");
+            Form1 main = StartWithOrder("(1,'A',0,'100001','矿泉水',3,2.5,'瓶|1','甲')", "(2,'A',0,'100002','打印纸',2,10,'包|1','甲')", "(3,'A',0,'100003','其他',1,4,'个|1','甲')");
             Form10 import = new Form10(main.Location, main.Size, 100, 75);
             App.Call(import, "pictureBox46_Click", EventArgs.Empty);
             Assert.Equal(new[] { "请先选择导入的单号" }, App.Messages());
@@ -94,7 +95,7 @@ namespace TES.Tests
             Assert.Equal(new[] { "D1" }, list.Items.Cast<string>());
             list.SelectedIndex = 0;
             App.Call(import, "pictureBox46_Click", EventArgs.Empty);
-            Assert.Equal("D1,P1,3,2.00,3.00,PO:A-0,D1,P2,2,5.00,8.00,PO:A-0", App.Multi("select dd#, dsp, dsl, jj, lsj, bz from jdstab order by dsp"));
+            Assert.Equal("D1,P1,3,2.00,3.00,PO:A-0,D1,P2,2,5.00,8.00,PO:A-0,D1,P3,1,,,PO:A-0", App.Multi("select dd#, dsp, dsl, jj, lsj, bz from jdstab order by dsp"));
             Assert.Equal("1", App.One("select Processed from SGSPO"));
             Assert.Equal("采购已转单", main.dataGridView1.Rows[0].Cells[10].Value);
             Assert.Contains("导入完成", App.Messages());
