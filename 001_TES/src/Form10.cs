@@ -51,7 +51,7 @@ namespace TES
         ///执行指定的SQL命令（不返回数据）
         public void RunSQLvoid(string SqlCommand)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed) { con.Open(); }
             SqlCommand Command = new SqlCommand(SqlCommand, con);
             Command.ExecuteNonQuery();
@@ -73,7 +73,7 @@ namespace TES
         //执行指定的SQL命令（返回第一个值）
         public string RunSQLBackOne(string SqlCommand)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed) { con.Open(); }
             SqlCommand Command = new SqlCommand(SqlCommand, con);
             object obj = Command.ExecuteScalar();
@@ -116,10 +116,10 @@ namespace TES
         //执行指定的SQL命令（多个返回值）
         public string RunSQLBackMulti(string SqlCommand)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed) { con.Open(); }
             SqlCommand Command = new SqlCommand(SqlCommand, con);
-            SqlDataReader discuz = Command.ExecuteReader();
+            using SqlDataReader discuz = Command.ExecuteReader();
             List<string> c = new List<string>();
             while (discuz.Read())
             {

@@ -80,7 +80,7 @@ namespace TES
 
         public void RunSQLvoid(string SqlCommand)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed)
             {
                 con.Open();
@@ -95,7 +95,7 @@ namespace TES
         /// </summary>
         public string RunSQLBackOne(string SqlCommand)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed)
             {
                 con.Open();
@@ -115,7 +115,7 @@ namespace TES
         }
         private string RunSQLBackOne(string sql, string key)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             con.Open();
             SqlCommand com = new SqlCommand(sql, con);
             com.Parameters.AddWithValue("@key", key);
@@ -128,14 +128,14 @@ namespace TES
         /// </summary>
         public string RunSQLBackMulti(string SqlCommand)
         {
-            SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed)
             {
                 con.Open();
             }
 
             SqlCommand com = new SqlCommand(SqlCommand, con);
-            SqlDataReader reader = com.ExecuteReader();
+            using SqlDataReader reader = com.ExecuteReader();
             List<String> strs = new List<String>();
             // 遍历结果集
             while (reader.Read())
@@ -268,7 +268,7 @@ namespace TES
                 uiProcessBar1.ForeColor = Color.Black;
                 DataTable dt = new DataTable();
                 DataTable dt1 = new DataTable();
-                SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+                using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
                 if (con.State == ConnectionState.Closed)
                 {
                     con.Open();
@@ -396,7 +396,7 @@ namespace TES
                     int row = 4;
                     string poNum, ver, orderer, poDate, company, total;
                     int firstRow;
-                    SqlConnection con2 = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+                    using SqlConnection con2 = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
                     if (con2.State == ConnectionState.Closed)
                     {
                         con2.Open();
@@ -559,7 +559,7 @@ namespace TES
                     uiTextBox3.Visible = false;
                     pictureBox12.Visible = false;
                     uiListBox4.Visible = false;
-                    SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+                    using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
                     if (con.State == ConnectionState.Closed)
                     {
                         con.Open();

@@ -51,7 +51,7 @@ namespace TES
         }
         public void RunSQLvoid(string SqlCommand)
         {
-            SqlConnection sc = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection sc = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (sc.State == System.Data.ConnectionState.Closed)
             {
                 sc.Open();
@@ -61,7 +61,7 @@ namespace TES
         }
         public string RunSQLBackOne(string SqlCommand)
         {
-            SqlConnection sc = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection sc = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (sc.State == System.Data.ConnectionState.Closed)
             {
                 sc.Open();
@@ -80,13 +80,13 @@ namespace TES
         }
         public string RunSQLBackMulti(string SqlCommand)
         {
-            SqlConnection sc = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection sc = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (sc.State == System.Data.ConnectionState.Closed)
             {
                 sc.Open();
             }
             SqlCommand cmd = new SqlCommand(SqlCommand, sc);
-            SqlDataReader reader = cmd.ExecuteReader();
+            using SqlDataReader reader = cmd.ExecuteReader();
             List<string> arr = new List<string>();
             while (reader.Read())
             {

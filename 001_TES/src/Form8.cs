@@ -142,7 +142,7 @@ namespace TES
         public string RunSQLBackMulti(string SqlCommand)
         {
 
-            SqlConnection sqlConnection1 = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
+            using SqlConnection sqlConnection1 = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
 
             if (sqlConnection1.State == ConnectionState.Closed)
             {
@@ -150,7 +150,7 @@ namespace TES
             }
 
             SqlCommand cmd = new SqlCommand(SqlCommand, sqlConnection1);
-            SqlDataReader dr1 = cmd.ExecuteReader();
+            using SqlDataReader dr1 = cmd.ExecuteReader();
             List<string> _nums = new List<string>();
             while (dr1.Read())
             {

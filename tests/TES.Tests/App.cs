@@ -32,6 +32,9 @@ namespace TES.Tests
 
         public static string One(string sql) { return new Form9("").RunSQLBackOne(sql); }
 
+        /// <summary>The database's open connections, the pooled idle ones included.</summary>
+        public static int Connections() { return int.Parse(One("select count(*) from pg_stat_activity where datname=current_database()")); }
+
         public static string Multi(string sql) { return new Form12(default(System.Drawing.Point), default(System.Drawing.Size)).RunSQLBackMulti(sql); }
 
         /// <summary>Empties the tables, sets the user, and opens the main window.</summary>

@@ -23,6 +23,33 @@ namespace TES.Tests
         }
 
         [Fact]
+        public void EveryHelperGivesItsConnectionBack()
+        {
+            App.Start("管理员", "insert into jbrtab values ('K1','示例一',null)");
+            Form8 form8 = new Form8();
+            Form10 form10 = new Form10(default(System.Drawing.Point), default(System.Drawing.Size), 0, 0);
+            Form11 form11 = new Form11(default(System.Drawing.Point), default(System.Drawing.Size));
+            Form12 form12 = new Form12(default(System.Drawing.Point), default(System.Drawing.Size));
+            MethodInfo keyed = typeof(Form11).GetMethod("RunSQLBackOne", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(string), typeof(string) }, null);
+            int open = App.Connections();
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal("示例一", form8.RunSQLBackMulti("select mc from jbrtab"));
+                form10.RunSQLvoid("update jbrtab set jsr='a'");
+                Assert.Equal("a", form10.RunSQLBackOne("select jsr from jbrtab"));
+                Assert.Equal("K1,a", form10.RunSQLBackMulti("select bx#, jsr from jbrtab"));
+                form11.RunSQLvoid("update jbrtab set jsr='b'");
+                Assert.Equal("b", form11.RunSQLBackOne("select jsr from jbrtab"));
+                Assert.Equal("示例一", keyed.Invoke(form11, new object[] { "select mc from jbrtab where bx#=@key", "K1" }));
+                Assert.Equal("K1,b", form11.RunSQLBackMulti("select bx#, jsr from jbrtab"));
+                form12.RunSQLvoid("update jbrtab set jsr='c'");
+                Assert.Equal("c", form12.RunSQLBackOne("select jsr from jbrtab"));
+                Assert.Equal("K1,c", form12.RunSQLBackMulti("select bx#, jsr from jbrtab"));
+            }
+            Assert.InRange(App.Connections(), 0, open + 1);
+        }
+
+        [Fact]
         public void ParametersTakeTheTypeOfTheirColumn()
         {
             App.Start();

@@ -29,7 +29,9 @@ namespace TES.Tests
                 "insert into PELSARAList (SN,PONum,HYCode,Ver,SGSName,Number,Unit,TaxPrice,TaxTotalPrice) values (1,'PO1','100001',2,'矿泉水',4,'瓶|1',2.5,10),(2,'PO1','0',2,'打印纸',2,'包|3',10,20)",
                 "insert into PELSARAListEX (SN,PONum,HYCode,Ver,SGSName,Number,Unit,TaxPrice,TaxTotalPrice) values (1,'PO2','100009',0,'其他',1,'个|1',7,7)",
                 "insert into PELSARAInitial values ('PO1',2,2,3,9,27)");
+            int open = App.Connections();
             App.Call(Export(main), "pictureBox46_MouseClick");
+            Assert.InRange(App.Connections(), 0, open + 1);
             Assert.EndsWith(".xlsx", PublicValue.ExcelFile);
             Assert.Contains("SGS对账单", PublicValue.ExcelFile);
             IXLWorksheet sheet = Sheet();
@@ -59,7 +61,9 @@ namespace TES.Tests
             groups.SelectedIndex = 0;
             App.Call(export, "uiListBox4_ItemClick", EventArgs.Empty);
             Assert.Equal("华东组", export.uiTextBox3.Text);
+            int open = App.Connections();
             App.Call(export, "pictureBox46_MouseClick");
+            Assert.InRange(App.Connections(), 0, open + 1);
             Assert.Contains("华测对账单", PublicValue.ExcelFile);
             IXLWorksheet sheet = Sheet();
             Assert.Equal(new[] { "1", "100001", "矿泉水", "瓶", "3", "2.5", "7.5", "1001", "PO:A-0" }, Enumerable.Range(1, 9).Select(c => sheet.Cell(4, c).GetString()));
