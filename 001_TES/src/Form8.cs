@@ -271,7 +271,7 @@ namespace TES
             };
             var httpContent = new FormUrlEncodedContent(formData);
 
-            var httpClient = new HttpClient();
+            using var httpClient = new HttpClient();
             var response = await httpClient.PostAsync(PublicValue.TransferAddress, httpContent); //TransferAddress是一个中转站网址
             response.EnsureSuccessStatusCode();
 
@@ -281,6 +281,15 @@ namespace TES
         private async void pictureBox2_Click(object sender, EventArgs e)
         {
             #region 基础配置赋值
+            int days, minutes;
+            // Days and refresh minutes must be whole numbers, and the refresh above zero, or the
+            // order list and its timer could not use them: nothing is changed and the dialog stays.
+            if (!int.TryParse(uiTextBox1.Text, out days) || !int.TryParse(uiTextBox5.Text, out minutes) || minutes <= 0)
+            {
+                Form3 frm3 = new Form3("请输入数字");
+                frm3.Show();
+                return;
+            }
             string[] arr = PublicValue.basicparameter.Split(',');
             // Takes the text before the first '-' of "jobnumber-name". This only works while job
             // numbers contain no '-'. "无工号" is the marker written by the load code for job number
@@ -299,9 +308,9 @@ namespace TES
             PublicValue.viewday = uiTextBox1.Text;
             PublicValue.refresh = uiTextBox5.Text;
             Form1.frm1.timer1.Stop();
-            // Minutes to milliseconds, e.g. 5 -> 5*60*1000 = 300000. Text that is not a number
-            // throws here, since the TextChanged check only warns. Zero or a negative value is
-            // rejected by the timer, and anything above 35791 minutes overflows Int32.
+            // Minutes to milliseconds, e.g. 5 -> 5*60*1000 = 300000. Text that is not a number,
+            // zero and negative values were turned away above; anything above 35791 minutes
+            // overflows Int32.
             Form1.frm1.timer1.Interval = Convert.ToInt32(PublicValue.refresh) * 60 * 1000;
             Form1.frm1.timer1.Start();
             if (uiTextBox2.Text == "未设置")
@@ -326,10 +335,20 @@ namespace TES
             #region 更新数据库
 
 
-            // Local values and the main timer are already changed before this request. If it fails
-            // or returns a non-success status, the exception skips the Hide calls and the dialog
-            // stays open.
-            string backstatic = await ApiTransfer("omstate", PublicValue.usename, PublicValue.Pw, "2", PublicValue.ver.ToString(), PublicValue.basicparameter);
+            // Local values and the main timer are already changed before this request. If the relay
+            // can't be reached or returns a non-success status, a message says so, the Hide calls
+            // are skipped and the dialog stays open.
+            string backstatic;
+            try
+            {
+                backstatic = await ApiTransfer("omstate", PublicValue.usename, PublicValue.Pw, "2", PublicValue.ver.ToString(), PublicValue.basicparameter);
+            }
+            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException)
+            {
+                Form3 frm3 = new Form3("保存失败:" + ex.Message);
+                frm3.Show();
+                return;
+            }
             this.Hide();
             Skin8.Hide();
             #endregion

@@ -42,13 +42,41 @@ namespace TES.Tests
         }
 
         [Fact]
-        public void TextThatIsNoNumberAsksForANumber()
+        public void TextThatIsNoNumberAsksForANumberAndIsNotSaved()
         {
-            App.Start();
+            Form1 main = App.Start();
             Form8 settings = new Form8();
             settings.Show();
             App.Field<UITextBox>(settings, "uiTextBox5").Text = "5分";
             Assert.Equal(new[] { "请输入数字" }, App.Messages());
+            App.Call(settings, "pictureBox2_Click", EventArgs.Empty);
+            App.Pump(() => false, 300);
+            Assert.Equal(new[] { "请输入数字", "请输入数字" }, App.Messages());
+            Assert.True(settings.Visible);
+            Assert.Equal("5", PublicValue.refresh);
+            Assert.True(main.timer1.Enabled);
+            Assert.Equal(5 * 60 * 1000, main.timer1.Interval);
+        }
+
+        [Fact]
+        public void SaveWithTheRelayOutOfReachSaysSoAndStaysOpen()
+        {
+            string address = PublicValue.TransferAddress;
+            PublicValue.TransferAddress = "http://127.0.0.1:1/";
+            try
+            {
+                App.Start();
+                Form8 settings = new Form8();
+                settings.Show();
+                App.Call(settings, "pictureBox2_Click", EventArgs.Empty);
+                App.Pump(() => App.Messages().Length > 0);
+                Assert.StartsWith("保存失败", App.Messages().Single());
+                Assert.True(settings.Visible);
+            }
+            finally
+            {
+                PublicValue.TransferAddress = address;
+            }
         }
 
         [Fact]
