@@ -568,16 +568,16 @@ namespace TES
                     DataTable datatable1 = new DataTable();
                     if (uiDatePicker1.Value <= uiDatePicker2.Value)
                     {
-                        // jht is compared as quoted date-time text including the time of day. When
-                        // the end picker holds midnight, as it does after Load, rows later on the
-                        // end day fall outside the range.
-                        SqlCommand cmd0 = new SqlCommand("Select * from " + PublicValue.Database + ".dbo.t_xsd where jht>='" + uiDatePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and jht<='" + uiDatePicker2.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' Order by jht,kh", con);
+                        // jht is compared as quoted date-time text including the time of day. The
+                        // end date is taken up to its last second, so rows later on the end day are
+                        // in the range although the picker holds midnight after Load.
+                        SqlCommand cmd0 = new SqlCommand("Select * from " + PublicValue.Database + ".dbo.t_xsd where jht>='" + uiDatePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and jht<='" + uiDatePicker2.Value.ToString("yyyy-MM-dd 23:59:59") + "' Order by jht,kh", con);
                         SqlDataAdapter d0 = new SqlDataAdapter(cmd0);
                         d0.Fill(dt);
                     }
                     else
                     {
-                        SqlCommand cmd0 = new SqlCommand("Select * from " + PublicValue.Database + ".dbo.t_xsd where jht<='" + uiDatePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' and jht>='" + uiDatePicker2.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' Order by jht,kh", con);
+                        SqlCommand cmd0 = new SqlCommand("Select * from " + PublicValue.Database + ".dbo.t_xsd where jht<='" + uiDatePicker1.Value.ToString("yyyy-MM-dd 23:59:59") + "' and jht>='" + uiDatePicker2.Value.ToString("yyyy-MM-dd HH:mm:ss") + "' Order by jht,kh", con);
                         SqlDataAdapter d0 = new SqlDataAdapter(cmd0);
                         d0.Fill(dt);
                     }
@@ -740,7 +740,7 @@ namespace TES
                         excelWorksheet.Cells[rowpos, 7] = zje.ToString();
                         rowpos++;
                         // The line export fills the second half of the bar, from 50 upward.
-                        uiProcessBar1.Value = (int)Math.Round(Convert.ToDouble(i) / Convert.ToDouble(dt.Rows.Count) * 50) + 50;
+                        uiProcessBar1.Value = (int)Math.Round(Convert.ToDouble(i) / Convert.ToDouble(dt0.Rows.Count) * 50) + 50;
                     }
                     uiProcessBar1.Visible = false;
                     linkLabel1.Visible = true;

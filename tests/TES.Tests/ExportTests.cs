@@ -51,8 +51,8 @@ namespace TES.Tests
         {
             Form1 main = App.Start("管理员", "insert into customer values (2,'华东组','K1'),(2,'华南组','K2')", "insert into jbrtab values ('K1','一',''),('K2','二','')",
                 "insert into jsptab values ('P1','100001',2,3,'500ml','矿泉水','瓶')",
-                "insert into t_xsd (xs#, kh, jht, bz) values (1001,'K1',now() - interval '1 day','PO:A-0'),(1002,'K2',now() - interval '1 day','PO:B-0')",
-                "insert into t_xsds (sx_, s#, sl, cj, x#) values (1001,'P1',3,2.5,1),(1002,'P1',1,1,1)");
+                "insert into t_xsd (xs#, kh, jht, bz) values (1001,'K1',now() - interval '1 day','PO:A-0'),(1002,'K2',now() - interval '1 day','PO:B-0'),(1003,'K1',current_date + time '12:00','PO:C-0')",
+                "insert into t_xsds (sx_, s#, sl, cj, x#) values (1001,'P1',3,2.5,1),(1002,'P1',1,1,1),(1003,'P1',2,1,1)");
             MainWindowTests.Switch(main, "示例单位乙");
             Form11 export = Export(main);
             App.Call(export, "pictureBox46_MouseClick");
@@ -70,7 +70,9 @@ namespace TES.Tests
             Assert.Equal(DateTime.Today.AddDays(-1), sheet.Cell(4, 10).GetDateTime());
             Assert.Equal("一", sheet.Cell(4, 11).GetString());
             Assert.Equal("7.5", sheet.Cell(5, 7).GetString());
-            Assert.True(sheet.Cell(6, 1).IsEmpty());
+            Assert.Equal(new[] { "1003", "PO:C-0" }, new[] { 8, 9 }.Select(c => sheet.Cell(6, c).GetString()));
+            Assert.Equal(DateTime.Today, sheet.Cell(6, 10).GetDateTime());
+            Assert.True(sheet.Cell(8, 1).IsEmpty());
         }
 
         [Fact]
