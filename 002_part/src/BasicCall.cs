@@ -64,7 +64,8 @@ public class BasicCall
         // This needs a tessdata folder with chi_sim data beside the executable.
         using (var engine = new TesseractEngine(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tessdata"), "chi_sim", EngineMode.Default))
         {
-            var pix = PixConverter.ToPix(new Bitmap(imagePath));
+            using Bitmap bitmap = new Bitmap(imagePath);
+            using var pix = PixConverter.ToPix(bitmap);
             var page = engine.Process(pix);
             try
             {

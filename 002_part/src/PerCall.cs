@@ -81,7 +81,7 @@ public class PerCall
         {
             // Either letter case passes. With the length check, "ff8800" gives 1 and "#ff8800"
             // gives 0.
-            if (Regex.IsMatch(Color, @"^[A-F 0-9 a-f]*$"))
+            if (Regex.IsMatch(Color, @"^[A-F0-9a-f]*$"))
             {
                 if (Color.Length == 6)
                 {
@@ -131,6 +131,8 @@ public class PerCall
                     //显示指定的字符个数,不够指定长度的补空格:
                     if (LimitVal + System.Text.Encoding.Default.GetByteCount(Text.Substring(i, 1)) > Len)
                     {
+                        // The character would pass Len, so it is left out.
+                        NewText = Text.Substring(0, i);
                         //跳出for循环
                         i = Text.Length;
                     }
