@@ -479,7 +479,7 @@ namespace TES
 
         private void Form10_Click(object sender, EventArgs e)
         {
-            pictureBox11.Image = TES.Properties.Resources.furl;
+            pictureBox11.Image = TES.Properties.Resources.extend1;
             uiListBox3.Visible = false;
             pictureBox11.BackColor = Color.White;
         }
