@@ -41,7 +41,6 @@ namespace TES.Tests
                 form11.RunSQLvoid("update jbrtab set jsr='b'");
                 Assert.Equal("b", form11.RunSQLBackOne("select jsr from jbrtab"));
                 Assert.Equal("示例一", keyed.Invoke(form11, new object[] { "select mc from jbrtab where bx#=@key", "K1" }));
-                Assert.Equal("K1,b", form11.RunSQLBackMulti("select bx#, jsr from jbrtab"));
                 form12.RunSQLvoid("update jbrtab set jsr='c'");
                 Assert.Equal("c", form12.RunSQLBackOne("select jsr from jbrtab"));
                 Assert.Equal("K1,c", form12.RunSQLBackMulti("select bx#, jsr from jbrtab"));

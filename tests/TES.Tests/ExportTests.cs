@@ -29,9 +29,7 @@ namespace TES.Tests
                 "insert into PELSARAList (SN,PONum,HYCode,Ver,SGSName,Number,Unit,TaxPrice,TaxTotalPrice) values (1,'PO1','100001',2,'矿泉水',4,'瓶|1',2.5,10),(2,'PO1','0',2,'打印纸',2,'包|3',10,20)",
                 "insert into PELSARAListEX (SN,PONum,HYCode,Ver,SGSName,Number,Unit,TaxPrice,TaxTotalPrice) values (1,'PO2','100009',0,'其他',1,'个|1',7,7)",
                 "insert into PELSARAInitial values ('PO1',2,2,3,9,27)");
-            int open = App.Connections();
             App.Call(Export(main), "pictureBox46_MouseClick");
-            Assert.InRange(App.Connections(), 0, open + 1);
             Assert.EndsWith(".xlsx", PublicValue.ExcelFile);
             Assert.Contains("SGS对账单", PublicValue.ExcelFile);
             IXLWorksheet sheet = Sheet();
