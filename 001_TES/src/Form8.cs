@@ -281,10 +281,10 @@ namespace TES
         private async void pictureBox2_Click(object sender, EventArgs e)
         {
             #region 基础配置赋值
-            int days, minutes;
+            int minutes;
             // Days and refresh minutes must be whole numbers, and the refresh above zero, or the
             // order list and its timer could not use them: nothing is changed and the dialog stays.
-            if (!int.TryParse(uiTextBox1.Text, out days) || !int.TryParse(uiTextBox5.Text, out minutes) || minutes <= 0)
+            if (!int.TryParse(uiTextBox1.Text, out _) || !int.TryParse(uiTextBox5.Text, out minutes) || minutes <= 0)
             {
                 Form3 frm3 = new Form3("请输入数字");
                 frm3.Show();
@@ -311,7 +311,7 @@ namespace TES
             // Minutes to milliseconds, e.g. 5 -> 5*60*1000 = 300000. Text that is not a number,
             // zero and negative values were turned away above; anything above 35791 minutes
             // overflows Int32.
-            Form1.frm1.timer1.Interval = Convert.ToInt32(PublicValue.refresh) * 60 * 1000;
+            Form1.frm1.timer1.Interval = minutes * 60 * 1000;
             Form1.frm1.timer1.Start();
             if (uiTextBox2.Text == "未设置")
             {
