@@ -5,10 +5,10 @@
 # dialogs copy the screen beneath it, which fails past the screen's edge).
 set -e
 cd "$(dirname "$0")"
-dotnet build 001_TES/TES.csproj -v q -nologo -clp:ErrorsOnly
+dotnet build TES/TES.csproj -v q -nologo -clp:ErrorsOnly
 tools/db.sh
 tools/printer.sh
-cd 001_TES/bin/Debug/net48
+cd TES/bin/Debug/net48
 export LANG=zh_CN.UTF-8 MONO_IOMAP=all
 mono Relay.exe & relay=$!
 trap 'kill $relay 2>/dev/null' EXIT

@@ -1,9 +1,9 @@
 #!/bin/bash
 # Brings up the project's PostgreSQL (the SQL Server stand-in) on 127.0.0.1, with the role and
-# database that 001_TES/TES.ini names and the schema loaded. Safe to run again.
+# database that TES/TES.ini names and the schema loaded. Safe to run again.
 set -e
 cd "$(dirname "$0")/.."
-ini() { sed -n "s/^$1=//p" 001_TES/TES.ini | tr -d '\r'; }
+ini() { sed -n "s/^$1=//p" TES/TES.ini | tr -d '\r'; }
 port=$(ini Server | cut -d, -f2); user=$(ini User); pw=$(ini Pw); db=$(ini Database)
 bin=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 data=$PWD/.pgdata
@@ -22,4 +22,4 @@ psql="$bin/psql -h /tmp -p $port -U postgres -v ON_ERROR_STOP=1 -q"
 as_pg $psql -tc "select 1 from pg_roles where rolname='$user'" | grep -q 1 || as_pg $psql -c "create role $user login password '$pw'"
 as_pg $psql -tc "select 1 from pg_database where datname='$db'" | grep -q 1 || as_pg $psql -c "create database $db owner $user"
 as_pg $psql -d "$db" -c "alter role $user set search_path = dbo"
-PGPASSWORD=$pw PGOPTIONS="-c client_min_messages=warning" $bin/psql -h 127.0.0.1 -p "$port" -U "$user" -d "$db" -v ON_ERROR_STOP=1 -q -f 001_TES/db/schema.sql
+PGPASSWORD=$pw PGOPTIONS="-c client_min_messages=warning" $bin/psql -h 127.0.0.1 -p "$port" -U "$user" -d "$db" -v ON_ERROR_STOP=1 -q -f TES/db/schema.sql
