@@ -192,7 +192,7 @@ namespace TES
             {
                 g.CopyFromScreen(point1, new Point(0, 0), new Size(Width, Height));//截取整个窗体的图片
             }
-            BackgroundImage = (Image)bitMap;//调用截取的窗口背景图
+            BackgroundImage = bitMap;//调用截取的窗口背景图
         }
         /// <summary>
         /// 准备设置控件的显隐藏和窗体背景属性

@@ -55,7 +55,7 @@ namespace TES
             // Otherwise uiTextBox3 stays hidden and empty.
             if (Form1.frm1.uiLabel10.Text == "示例单位乙")
             {
-                uiListBox4.Style = (UIStyle)8;
+                uiListBox4.Style = UIStyle.Black;
                 uiListBox4.RectColor = Color.Black;
                 uiListBox4.HoverColor = Color.FromArgb(252, 226, 5);
                 uiListBox4.ItemSelectBackColor = Color.FromArgb(252, 226, 5);
@@ -262,7 +262,7 @@ namespace TES
             {
                 linkLabel1.Visible = false;
                 uiProcessBar1.Visible = true;
-                uiProcessBar1.Style = (UIStyle)8;
+                uiProcessBar1.Style = UIStyle.Black;
                 uiProcessBar1.RectColor = Color.FromArgb(252, 226, 5);
                 uiProcessBar1.FillColor = Color.White;
                 uiProcessBar1.ForeColor = Color.Black;
@@ -550,7 +550,7 @@ namespace TES
                 {
                     linkLabel1.Visible = false;
                     uiProcessBar1.Visible = true;
-                    uiProcessBar1.Style = (UIStyle)8;
+                    uiProcessBar1.Style = UIStyle.Black;
                     uiProcessBar1.RectColor = Color.FromArgb(252, 226, 5);
                     uiProcessBar1.FillColor = Color.White;
                     uiProcessBar1.ForeColor = Color.Black;

@@ -77,7 +77,7 @@ namespace TES
             Skin9.Hide();
             // When the label shows the download message, closing the dialog ends the whole
             // application.
-            if (((Control)this.uiLabel1).Text  == "请至www.vendor-site.example下载最新版本")
+            if (uiLabel1.Text == "请至www.vendor-site.example下载最新版本")
             {
                 Environment.Exit(0);
             }
@@ -88,7 +88,7 @@ namespace TES
         {
             Skin9.Hide();
             Hide();
-            if (((Control)this.uiLabel1).Text == "请至www.vendor-site.example下载最新版本")
+            if (uiLabel1.Text == "请至www.vendor-site.example下载最新版本")
             {
                 Environment.Exit(0);
             }
@@ -181,7 +181,7 @@ namespace TES
         {
             // Each branch tests the label text on its own, so a text containing more than one
             // phrase runs more than one action.
-            if (((Control)this.uiLabel1).Text.Contains("是否再次转单"))
+            if (uiLabel1.Text.Contains("是否再次转单"))
             {
                 string PONum = Form1.frm1.dataGridView1.Rows[PublicValue.rowindex].Cells[0].Value.ToString();
                 string Ver = Form1.frm1.dataGridView1.Rows[PublicValue.rowindex].Cells[4].Value.ToString();
@@ -324,7 +324,7 @@ namespace TES
                 Skin9.Hide();
 
             }
-            if (((Control)this.uiLabel1).Text.Contains("再次打印") || ((Control)this.uiLabel1).Text.Contains("是否打印"))
+            if (uiLabel1.Text.Contains("再次打印") || uiLabel1.Text.Contains("是否打印"))
             {
                 Hide();
                 Skin9.Hide();
@@ -472,7 +472,7 @@ namespace TES
                 Form1.frm1.printDocument1.DefaultPageSettings.PaperSize = new System.Drawing.Printing.PaperSize("Custom", 950, 550);
                 printPreviewDialog1.ShowDialog();
             }
-            if(((Control)this.uiLabel1).Text.Contains("是否更新"))
+            if(uiLabel1.Text.Contains("是否更新"))
             {
                 Process texeProcess = new Process();
                 texeProcess.StartInfo.FileName = "UpdateOM.exe";
@@ -482,7 +482,7 @@ namespace TES
                 Environment.Exit(0);
 
             }
-            if (((Control)this.uiLabel1).Text.Contains("设置为已处理"))
+            if (uiLabel1.Text.Contains("设置为已处理"))
             {
                 // Dates in yyMMdd format have a fixed width, so comparing them as integers keeps
                 // date order within one century. Grid column 1 must use the same format.
