@@ -85,8 +85,7 @@ namespace TES
             }
             else
             {
-                string kj = obj.ToString();
-                return kj;
+                return obj.ToString();
             }
 
         }
@@ -106,8 +105,7 @@ namespace TES
                 }
                 else
                 {
-                    string kj = obj.ToString();
-                    return kj;
+                    return obj.ToString();
                 }
             }
         }
@@ -132,23 +130,14 @@ namespace TES
 
                     else
                     {
-                        object values = discuz.GetValue(i);
-                        c.Add(Convert.ToString(values));
+                        c.Add(Convert.ToString(discuz.GetValue(i)));
                     }
                 }
             }
 
             // Row boundaries are lost: every field of every row joins into one list. Example: two
             // rows "A" and "B" give "A,B". NULL fields become empty entries.
-            string result = string.Join(",", c);
-            if (result != null)
-            {
-                return result;
-            }
-            else
-            {
-                return null;
-            }
+            return string.Join(",", c);
 
         }
 
@@ -173,8 +162,7 @@ namespace TES
                             }
                             else
                             {
-                                object values = discuz.GetValue(i);
-                                c.Add(Convert.ToString(values));
+                                c.Add(Convert.ToString(discuz.GetValue(i)));
                             }
                         }
                     }

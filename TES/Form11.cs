@@ -147,21 +147,11 @@ namespace TES
                         strs.Add("");
                     else
                     {
-                        Object obj = reader.GetValue(i);
-                        strs.Add(Convert.ToString(obj));
+                        strs.Add(Convert.ToString(reader.GetValue(i)));
                     }
                 }
             }
-            string s = String.Join(",", strs);
-            if (s == null)
-            {
-                return null;
-            }
-            else
-            {
-                return s;
-
-            }
+            return String.Join(",", strs);
         }
         /// <summary>
         /// This fakes transparency by copying the screen area under the form into its background
@@ -602,9 +592,8 @@ namespace TES
                         {
                             if (str[i] == dt.Rows[n]["kh"].ToString())
                             {
-                                DataRow orow = dt.Rows[n];
                                 DataRow nrow = dt0.NewRow();
-                                nrow.ItemArray = orow.ItemArray;
+                                nrow.ItemArray = dt.Rows[n].ItemArray;
                                 dt0.Rows.Add(nrow);
                             }
                         }

@@ -67,15 +67,14 @@ namespace TES
                 sc.Open();
             }
             SqlCommand cmd = new SqlCommand(SqlCommand, sc);
-            var strID = cmd.ExecuteScalar();
+            var result = cmd.ExecuteScalar();
             // ExecuteScalar returns null when the query yields no rows. A database NULL in the
             // first cell becomes an empty string through ToString.
-            if (strID == null)
+            if (result == null)
                 return null;
             else
             {
-                string str = strID.ToString();
-                return str;
+                return result.ToString();
             }
         }
         public string RunSQLBackMulti(string SqlCommand)
@@ -98,21 +97,14 @@ namespace TES
                     }
                     else
                     {
-                        object obj = reader.GetValue(i);
-                        arr.Add(Convert.ToString(obj));
+                        arr.Add(Convert.ToString(reader.GetValue(i)));
                     }
                 }
             }
             // All rows and columns are flattened into one comma-joined list in row-major order,
             // and NULL becomes an empty entry. For example, rows (1,a) and (2,NULL) give "1,a,2,".
             // No rows gives "".
-            string result = string.Join(",", arr);
-            if (result == null)
-                return null;
-            else
-            {
-                return result;
-            }
+            return string.Join(",", arr);
         }
         private void SetBackgroundImageTransparent()
         {
@@ -302,8 +294,7 @@ namespace TES
                     // The value column holds the class's bx# codes separated by commas.
                     string[] classvalue = Sunny.UI.StringEx.Split(PublicValue.classdt.Rows[0]["value"].ToString(), ",", false);
                     Form1.frm1.uiListBox5.Items.Clear();
-                    DataTable dbDT;
-                    dbDT = PublicValue.khdt.Clone();
+                    DataTable dbDT = PublicValue.khdt.Clone();
                     foreach (DataRow dbDR in PublicValue.khdt.Rows)
                     {
                         dbDT.ImportRow(dbDR);
@@ -315,7 +306,7 @@ namespace TES
                             // This is an exact string match on bx#. The break stops after the
                             // first hit, so a code listed twice in value still adds the customer
                             // only once.
-                            if (PublicValue.khdt.Rows[i]["bx#"].ToString() == classvalue[j].ToString())
+                            if (PublicValue.khdt.Rows[i]["bx#"].ToString() == classvalue[j])
                             {
                                 Form1.frm1.uiListBox5.Items.Add(PublicValue.khdt.Rows[i]["bx#"].ToString() + " " + PublicValue.khdt.Rows[i]["mc"].ToString());
                                 // dbDT was cloned and filled from khdt in the same order, so row i

@@ -159,8 +159,7 @@ namespace TES
                     _nums.Add(Convert.ToString(dr1.GetValue(0)));
                 }
             }
-            string sreturn = string.Join(",", _nums);
-            return sreturn ?? null;
+            return string.Join(",", _nums);
         }
 
         private void start_LocationChanged(object sender, EventArgs e)

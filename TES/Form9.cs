@@ -154,8 +154,7 @@ namespace TES
                 }
                 else
                 {
-                    string objstring = obj.ToString();
-                    return objstring;
+                    return obj.ToString();
                 }
             }
         }
@@ -227,8 +226,6 @@ namespace TES
                             // different price the line is skipped.
                             string cj = RunSQLBackOne("select cj from " + PublicValue.Database + ".dbo.t_xsds where sx_=@sx and s#=@s", new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
                             id = RunSQLBackOne("select sl from " + PublicValue.Database + ".dbo.t_xsds where sx_=@sx and s#=@s", new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
-
-                            string code = tm;
                             if (cj == null)
                             {
                                 // This positional INSERT has no column list, so the 15 values must
@@ -237,7 +234,7 @@ namespace TES
                                 RunSQLvoid("INSERT INTO " + PublicValue.Database + ".dbo.t_xsds VALUES " + "(@sx,@s,@xg,@sl,@buyprice,@lsj,@jj,' ',@p,0,@code,1,Null,0,0 )",
                                     new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode), new SqlParameter("@xg", xg),
                                     new SqlParameter("@sl", slacount), new SqlParameter("@buyprice", buyprice), new SqlParameter("@lsj", string.IsNullOrEmpty(lsj) ? DBNull.Value : (object)lsj),
-                                    new SqlParameter("@jj", string.IsNullOrEmpty(jj) ? DBNull.Value : (object)jj), new SqlParameter("@p", p), new SqlParameter("@code", code));
+                                    new SqlParameter("@jj", string.IsNullOrEmpty(jj) ? DBNull.Value : (object)jj), new SqlParameter("@p", p), new SqlParameter("@code", tm));
                                 // p numbers only the lines that were inserted, starting at 1.
                                 p++;
                             }
