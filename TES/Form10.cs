@@ -117,27 +117,27 @@ namespace TES
             using SqlConnection con = new SqlConnection("Server=" + PublicValue.Server + ";User Id=" + PublicValue.User + ";Pwd=" + PublicValue.Pw + ";DataBase=" + PublicValue.Database);
             if (con.State == ConnectionState.Closed) { con.Open(); }
             SqlCommand Command = new SqlCommand(SqlCommand, con);
-            using SqlDataReader discuz = Command.ExecuteReader();
-            List<string> c = new List<string>();
-            while (discuz.Read())
+            using SqlDataReader reader = Command.ExecuteReader();
+            List<string> values = new List<string>();
+            while (reader.Read())
             {
-                for (int i = 0; i < discuz.FieldCount; i++)
+                for (int i = 0; i < reader.FieldCount; i++)
                 {
-                    if (discuz.IsDBNull(i))
+                    if (reader.IsDBNull(i))
                     {
-                        c.Add("");
+                        values.Add("");
                     }
 
                     else
                     {
-                        c.Add(Convert.ToString(discuz.GetValue(i)));
+                        values.Add(Convert.ToString(reader.GetValue(i)));
                     }
                 }
             }
 
             // Row boundaries are lost: every field of every row joins into one list. Example: two
             // rows "A" and "B" give "A,B". NULL fields become empty entries.
-            return string.Join(",", c);
+            return string.Join(",", values);
 
         }
 
@@ -149,25 +149,25 @@ namespace TES
                 con.Open();
                 SqlCommand Command = new SqlCommand(SqlCommand, con);
                 Command.Parameters.AddRange(parameters);
-                List<string> c = new List<string>();
-                using (SqlDataReader discuz = Command.ExecuteReader())
+                List<string> values = new List<string>();
+                using (SqlDataReader reader = Command.ExecuteReader())
                 {
-                    while (discuz.Read())
+                    while (reader.Read())
                     {
-                        for (int i = 0; i < discuz.FieldCount; i++)
+                        for (int i = 0; i < reader.FieldCount; i++)
                         {
-                            if (discuz.IsDBNull(i))
+                            if (reader.IsDBNull(i))
                             {
-                                c.Add("");
+                                values.Add("");
                             }
                             else
                             {
-                                c.Add(Convert.ToString(discuz.GetValue(i)));
+                                values.Add(Convert.ToString(reader.GetValue(i)));
                             }
                         }
                     }
                 }
-                return string.Join(",", c);
+                return string.Join(",", values);
             }
         }
         //用于指定窗体背景的透明化
@@ -233,18 +233,18 @@ namespace TES
         {
             // A null user name is passed as DBNull, because a SqlParameter whose value is null is
             // treated as not supplied and the query would fail.
-            string g = RunSQLBackMulti("SELECT yx# FROM jygtab WHERE ysn=1 and xm=@xm", new SqlParameter("@xm", (object)PublicValue.truename ?? DBNull.Value));
-            string[] punc = g.Split(',');
+            string jobs = RunSQLBackMulti("SELECT yx# FROM jygtab WHERE ysn=1 and xm=@xm", new SqlParameter("@xm", (object)PublicValue.truename ?? DBNull.Value));
+            string[] jobNumbers = jobs.Split(',');
             uiListBox3.Items.Clear();
-            for (int d = 0; d < punc.Length; d++)
+            for (int d = 0; d < jobNumbers.Length; d++)
             {
-                string p = RunSQLBackMulti("select dh# from jdhtab where shr=0 and zdr=@zdr", new SqlParameter("@zdr", punc[d]));
+                string documents = RunSQLBackMulti("select dh# from jdhtab where shr=0 and zdr=@zdr", new SqlParameter("@zdr", jobNumbers[d]));
 
 
 
                 // The results come back as one comma-joined string. An empty result therefore adds
                 // a single empty item, since "".Split(',') returns one empty string.
-                uiListBox3.Items.AddRange(p.Split(','));
+                uiListBox3.Items.AddRange(documents.Split(','));
 
             }
             // pictureBox11.BackColor acts as the dropdown state: Black means the list is open,
@@ -274,7 +274,7 @@ namespace TES
                 for (int i = 0; i < Form1.frm1.dataGridView2.Rows.Count; i++)
                 {
                     string upc = Form1.frm1.dataGridView2.Rows[i].Cells[2].Value.ToString();
-                    string upc1 = Form1.frm1.dataGridView2.Rows[i].Cells[0].Value.ToString();
+                    string sn = Form1.frm1.dataGridView2.Rows[i].Cells[0].Value.ToString();
 
                     // Only a barcode of exactly six digits is looked up. Empty values, letters or
                     // other lengths go straight to the not-imported list.
@@ -287,7 +287,7 @@ namespace TES
                         // the barcode has no product.
                         if (Prod == null)
                         {
-                            nm = nm + "/" + upc1;
+                            nm = nm + "/" + sn;
                         }
                         else
                         {
@@ -328,7 +328,7 @@ namespace TES
                     }
                     else
                     {
-                        nm = nm + "/" + upc1;
+                        nm = nm + "/" + sn;
                     }
 
                 }
@@ -387,10 +387,10 @@ namespace TES
             {
                 // Only the first matching value is used here. The confirm handler lists documents
                 // for every match.
-                string g = RunSQLBackOne("SELECT yx# FROM jygtab WHERE ysn=1 and xm=@xm", new SqlParameter("@xm", (object)PublicValue.truename ?? DBNull.Value));
-                string p = RunSQLBackMulti("select dh# from jdhtab where shr=0 and zdr=@zdr", new SqlParameter("@zdr", (object)g ?? DBNull.Value));
+                string jobNumber = RunSQLBackOne("SELECT yx# FROM jygtab WHERE ysn=1 and xm=@xm", new SqlParameter("@xm", (object)PublicValue.truename ?? DBNull.Value));
+                string documents = RunSQLBackMulti("select dh# from jdhtab where shr=0 and zdr=@zdr", new SqlParameter("@zdr", (object)jobNumber ?? DBNull.Value));
                 uiListBox3.Items.Clear();
-                uiListBox3.Items.AddRange(p.Split(','));
+                uiListBox3.Items.AddRange(documents.Split(','));
                 pictureBox11.Image = TES.Properties.Resources.furl;
                 uiListBox3.Visible = true;
                 // Places the list just under the text box: panel origin plus text box offset plus

@@ -579,18 +579,18 @@ namespace TES
                     // split on ','; a number that itself contains a comma would split into two.
                     // The group name is the one picked in this dialog's box checked above, and
                     // single quotes are doubled so it stays one SQL literal.
-                    String[] str = StringEx.Split(RunSQLBackMulti("select value from customer where customnum=2 and class='" + uiTextBox3.Text.Replace("'", "''") + "'"), ",", false);
+                    String[] customerNumbers = StringEx.Split(RunSQLBackMulti("select value from customer where customnum=2 and class='" + uiTextBox3.Text.Replace("'", "''") + "'"), ",", false);
                    
                     // The outer loop runs over customer numbers and the inner one over orders, so
                     // dt0 is grouped by customer in the order the numbers came back and keeps
                     // jht,kh order within each customer. A number listed twice copies its orders
                     // twice.
-                    for (int i = 0; i < str.Length; i++) {
+                    for (int i = 0; i < customerNumbers.Length; i++) {
 
                         for (int n = 0; n < dt.Rows.Count; n++)
 
                         {
-                            if (str[i] == dt.Rows[n]["kh"].ToString())
+                            if (customerNumbers[i] == dt.Rows[n]["kh"].ToString())
                             {
                                 DataRow nrow = dt0.NewRow();
                                 nrow.ItemArray = dt.Rows[n].ItemArray;
@@ -599,7 +599,7 @@ namespace TES
                         }
                         // The group filter fills the first half of the bar. done is read before it
                         // increments, so the value runs from 0 to just under 50.
-                        uiProcessBar1.Value = (int)Math.Round(Convert.ToDouble(done) / Convert.ToDouble(str.Length) * 50);
+                        uiProcessBar1.Value = (int)Math.Round(Convert.ToDouble(done) / Convert.ToDouble(customerNumbers.Length) * 50);
                         done++;
                     }
                         Microsoft.Office.Interop.Excel.Application excelApp = new Microsoft.Office.Interop.Excel.Application(); //引用Excel对象

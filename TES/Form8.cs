@@ -151,15 +151,15 @@ namespace TES
 
             SqlCommand cmd = new SqlCommand(SqlCommand, sqlConnection1);
             using SqlDataReader dr1 = cmd.ExecuteReader();
-            List<string> _nums = new List<string>();
+            List<string> values = new List<string>();
             while (dr1.Read())
             {
                 if (!dr1.IsDBNull(0))
                 {
-                    _nums.Add(Convert.ToString(dr1.GetValue(0)));
+                    values.Add(Convert.ToString(dr1.GetValue(0)));
                 }
             }
-            return string.Join(",", _nums);
+            return string.Join(",", values);
         }
 
         private void start_LocationChanged(object sender, EventArgs e)

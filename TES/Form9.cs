@@ -190,20 +190,20 @@ namespace TES
                 // The next sales number comes from POCode.XSD and is used for every line and the
                 // header.
                 PublicValue.SaleNo = RunSQLBackOne("select XSD from " + PublicValue.Database + ".dbo.POCode");
-                int p = 1; string id; int sum = 0;
+                int p = 1; string sl; int line = 0;
                 string tm, SGSName;
                 int slacount;
                 // Each skipped line appends its name and "/". A length of 1 means no line was
                 // skipped. With two skipped lines, A and B, this reads "第A/B/", and the message
                 // below drops the trailing slash.
                 string MxNum = "第";
-                for (; sum < Form1.frm1.dataGridView2.Rows.Count; sum++)
+                for (; line < Form1.frm1.dataGridView2.Rows.Count; line++)
                 {
-                    tm = Form1.frm1.dataGridView2.Rows[sum].Cells[2].Value.ToString();
-                    SGSName = Form1.frm1.dataGridView2.Rows[sum].Cells[0].Value.ToString();
+                    tm = Form1.frm1.dataGridView2.Rows[line].Cells[2].Value.ToString();
+                    SGSName = Form1.frm1.dataGridView2.Rows[line].Cells[0].Value.ToString();
                     // A null quantity cell converts to 0.
-                    slacount = Convert.ToInt32(Form1.frm1.dataGridView2.Rows[sum].Cells[5].Value);
-                    decimal buyprice = Convert.ToDecimal(Form1.frm1.dataGridView2.Rows[sum].Cells[7].Value);
+                    slacount = Convert.ToInt32(Form1.frm1.dataGridView2.Rows[line].Cells[5].Value);
+                    decimal buyprice = Convert.ToDecimal(Form1.frm1.dataGridView2.Rows[line].Cells[7].Value);
                     // Only six-digit codes are looked up. Any other code skips the line.
                     Regex regex = new Regex(@"^\d{6}$");
                     if (!string.IsNullOrEmpty(tm) && regex.IsMatch(tm))
@@ -225,7 +225,7 @@ namespace TES
                             // price, its quantity grows, for example 4 plus 6 gives 10. At a
                             // different price the line is skipped.
                             string cj = RunSQLBackOne("select cj from " + PublicValue.Database + ".dbo.t_xsds where sx_=@sx and s#=@s", new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
-                            id = RunSQLBackOne("select sl from " + PublicValue.Database + ".dbo.t_xsds where sx_=@sx and s#=@s", new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
+                            sl = RunSQLBackOne("select sl from " + PublicValue.Database + ".dbo.t_xsds where sx_=@sx and s#=@s", new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
                             if (cj == null)
                             {
                                 // This positional INSERT has no column list, so the 15 values must
@@ -244,7 +244,7 @@ namespace TES
                                 {
                                     // sl is read as text, so it goes through double before
                                     // truncating to int, for example "3.0" becomes 3.
-                                    RunSQLvoid("update " + PublicValue.Database + ".dbo.t_xsds set sl=@sl where sx_=@sx and s#=@s", new SqlParameter("@sl", slacount + (int)Convert.ToDouble(id)), new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
+                                    RunSQLvoid("update " + PublicValue.Database + ".dbo.t_xsds set sl=@sl where sx_=@sx and s#=@s", new SqlParameter("@sl", slacount + (int)Convert.ToDouble(sl)), new SqlParameter("@sx", PublicValue.SaleNo), new SqlParameter("@s", hcode));
                                 }
                                 else
                                 {
@@ -354,7 +354,7 @@ namespace TES
                         adapter1.Fill(dataTable);
                     }
                 }
-                string po, po1, custom, po3;
+                string code, nextCode, address, nextAddress;
                 int row = 0;
                 int next = 1;
                 // Merges lines that have the same column 15, the same non-empty column 2 other
@@ -364,25 +364,25 @@ namespace TES
                 // table is left as it is.
                 while (row + 1 < dataTable.Rows.Count)
                 {
-                    custom = dataTable.Rows[row][15].ToString();
-                    po = dataTable.Rows[row][2].ToString();
-                    decimal key = decimal.Parse(dataTable.Rows[row][7].ToString());
-                    po3 = dataTable.Rows[next][15].ToString();
-                    po1 = dataTable.Rows[next][2].ToString();
-                    decimal key1 = decimal.Parse(dataTable.Rows[next][7].ToString());
-                    if (custom == po3 && po == po1 && po != "0" && po != "" && key == key1)
+                    address = dataTable.Rows[row][15].ToString();
+                    code = dataTable.Rows[row][2].ToString();
+                    decimal price = decimal.Parse(dataTable.Rows[row][7].ToString());
+                    nextAddress = dataTable.Rows[next][15].ToString();
+                    nextCode = dataTable.Rows[next][2].ToString();
+                    decimal nextPrice = decimal.Parse(dataTable.Rows[next][7].ToString());
+                    if (address == nextAddress && code == nextCode && code != "0" && code != "" && price == nextPrice)
                     {
-                        int sum = Convert.ToInt32(dataTable.Rows[row][5]);
-                        int sum1 = Convert.ToInt32(dataTable.Rows[next][5]);
-                        decimal key4 = sum * key;
-                        decimal key5 = sum1 * key1;
+                        int quantity = Convert.ToInt32(dataTable.Rows[row][5]);
+                        int nextQuantity = Convert.ToInt32(dataTable.Rows[next][5]);
+                        decimal amount = quantity * price;
+                        decimal nextAmount = nextQuantity * nextPrice;
                         // The two prices are already equal, so this weighted average gives back
                         // that price. For example, 3 at 2.50 and 5 at 2.50 gives 8 at 2.50, with a
                         // total of 20.00. If both quantities are 0, this divides by zero.
-                        decimal key6 = (key4 + key5) / (sum + sum1);
-                        dataTable.Rows[row][5] = sum + sum1;
-                        dataTable.Rows[row][7] = key6;
-                        dataTable.Rows[row][8] = key6 * (sum + sum1);
+                        decimal mergedPrice = (amount + nextAmount) / (quantity + nextQuantity);
+                        dataTable.Rows[row][5] = quantity + nextQuantity;
+                        dataTable.Rows[row][7] = mergedPrice;
+                        dataTable.Rows[row][8] = mergedPrice * (quantity + nextQuantity);
                         dataTable.Rows.RemoveAt(next);
                     }
                     else
@@ -471,9 +471,9 @@ namespace TES
             }
             if(uiLabel1.Text.Contains("是否更新"))
             {
-                Process texeProcess = new Process();
-                texeProcess.StartInfo.FileName = "UpdateOM.exe";
-                texeProcess.Start();
+                Process updater = new Process();
+                updater.StartInfo.FileName = "UpdateOM.exe";
+                updater.Start();
                 // The process exits right after launching the updater, so nothing after this line
                 // runs.
                 Environment.Exit(0);
